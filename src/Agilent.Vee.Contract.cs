@@ -1749,6 +1749,17 @@ namespace Agilent.Vee.Contract
 
 	#endregion
 
+	#region IMainUserObject interface
+
+	/// <summary>
+	/// The program's top-level user object: a context that holds the program's VEE objects, as a
+	/// user function does.
+	/// </summary>
+	public interface IMainUserObjectContract : IContextContract, IContract
+	{ }
+
+	#endregion
+
 	#region ILibrary inteface
 
 	/// <summary>
@@ -2136,6 +2147,12 @@ namespace Agilent.Vee.Contract
 	}
 
 	/// <summary>
+	/// The window that shows a context.
+	/// </summary>
+	public interface IContextWindowContract : IContract
+	{ }
+
+	/// <summary>
 	/// DataTerminal is 0 and is the default value of an uninitialised terminal type.
 	/// </summary>
 	public enum TerminalTypeContract
@@ -2300,6 +2317,12 @@ namespace Agilent.Vee.Contract
 		///    interface for events that take no arguments.</param>
 		void EventHandler(IEventArgsContract eventArgs);
 	}
+
+	/// <summary>
+	/// Argument of events that take no arguments; handlers always receive it as Nothing.
+	/// </summary>
+	public interface IEventArgsContract : IContract
+	{ }
 
 	/// <summary>
 	///   Interface that receives cancelable event call back of the add-in host application.
