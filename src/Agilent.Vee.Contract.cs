@@ -11,17 +11,20 @@ namespace Agilent.Vee.Contract
 
 	/// <summary>
 	/// Adapts a view-side enumerator to the contract side. It derives from MarshalByRefObject, so
-	/// it crosses the isolation boundary by reference: each MoveNext, Reset and Current call goes
-	/// back to the side that owns m_enumerator, and nothing is copied ahead of time.
+	/// it crosses the isolation boundary by reference: each MoveNext and Reset call, and the first
+	/// read of Current after it, goes back to the side that owns m_enumerator, and nothing is
+	/// copied ahead of time.
 	/// </summary>
 	public class RemotableEnumerator<TContract, TView> : MarshalByRefObject, IEnumerator<TContract>
 	{
 		private IEnumerator<TView> m_enumerator;
 		private Converter<TView, TContract> m_viewContractAdapter;
+		private TContract m_current;
+		private bool m_converted;
 
 		/// <summary>
-		/// Neither argument is checked for null. A null enumerator or adapter only fails on the
-		/// first MoveNext or Current.
+		/// Neither argument is checked for null. A null enumerator or adapter only fails when it is
+		/// first used.
 		/// </summary>
 		public RemotableEnumerator(IEnumerator<TView> enumerator, Converter<TView, TContract> viewContractAdapter)
 		{
@@ -31,37 +34,45 @@ namespace Agilent.Vee.Contract
 
 		public TContract Current
 		{
-			// The adapter runs on every read of Current and the result is not cached. Reading
-			// Current twice calls the converter twice and can return two distinct contract objects
-			// for the same element.
-			get { return m_viewContractAdapter(m_enumerator.Current); }
+			// The adapter runs on the first read of Current after MoveNext or Reset, and that
+			// contract object is returned until the next MoveNext or Reset.
+			get
+			{
+				if (!m_converted)
+				{
+					m_current = m_viewContractAdapter(m_enumerator.Current);
+					m_converted = true;
+				}
+				return m_current;
+			}
 		}
 
 		object System.Collections.IEnumerator.Current
 		{
-			// The non-generic Current returns the raw view item without the adapter. Code that
-			// enumerates through the non-generic IEnumerator gets a TView, not a TContract.
-			get { return m_enumerator.Current; }
+			get { return Current; }
 		}
 
 		public bool MoveNext()
 		{
+			m_converted = false;
 			return m_enumerator.MoveNext();
 		}
 
 		public void Reset()
 		{
+			m_converted = false;
 			m_enumerator.Reset();
 		}
 
 		#region IDisposable Members
 
 		/// <summary>
-		/// Dispose is empty, so the wrapped enumerator is never disposed here. Any cleanup the
-		/// source enumerator needs has to be done by its owner.
+		/// Disposes the wrapped enumerator, so a view-side iterator's cleanup runs.
 		/// </summary>
 		public void Dispose()
-		{ }
+		{
+			m_enumerator.Dispose();
+		}
 
 		#endregion
 	}
