@@ -1864,8 +1864,6 @@ namespace Agilent.Vee.Contract
 
 	#region IUserFunction interface
 
-	#region IUserFunction interface
-
 	/// <summary>
 	/// A user function is at once a function, a context and a VEE object, so an implementation must
 	/// supply the members of all three.
@@ -1980,8 +1978,6 @@ namespace Agilent.Vee.Contract
 		/// </summary>
 		void EventHandler(IUserFunctionEventArgsContract eventArgs);
 	}
-
-	#endregion
 
 	#endregion
 
